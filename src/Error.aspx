@@ -1,0 +1,2 @@
+<%@ Page Language="C#" MasterPageFile="~/Site.master" CodeFile="Error.aspx.cs" Inherits="Err" %>
+<asp:Content ContentPlaceHolderID="Main" runat="server"><div id="txtErrPage" runat="server" /></asp:Content>
